@@ -1,0 +1,16 @@
+using JALNOREL.Warehouse.Contract.Dtos;
+using System.Collections.Generic;
+
+namespace JALNOREL.Warehouse.Contract.PostDto
+{
+    /// <summary>
+    /// 物流中心-订单管理-批量导入京东B2B运费-Post请求参数的实体类
+    /// </summary>
+    public class LogisticsJDOrderJDJDB2BFreighImportPostDto
+    {
+        /// <summary>
+        /// List
+        /// </summary>
+        public List<LogisticsJDB2BFreightDto> List { get; set; }
+    }
+}

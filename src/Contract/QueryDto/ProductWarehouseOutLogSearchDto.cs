@@ -1,0 +1,49 @@
+using JALNOREL.Utility.Domain;
+
+namespace JALNOREL.Warehouse.Contract.QueryDto;
+
+/// <summary>
+/// Search filter for warehouse exit logs. Null or empty properties apply no condition.
+/// </summary>
+public class ProductWarehouseOutLogSearchDto
+{
+    /// <summary>
+    /// 仓库Id
+    /// </summary>
+    public int? WarehouseInfoId { get; set; }
+    /// <summary>
+    /// 出库单号
+    /// </summary>
+    public string TransactionNumber { get; set; }
+    /// <summary>
+    /// 产品批次id
+    /// </summary>
+    public int? ProductBatchId { get; set; }
+
+    /// <summary>
+    /// 单据类型
+    /// </summary>
+    public ProductWarehouseOutTypeDto? OutType { get; set; }
+
+    /// <summary>
+    /// 订单号
+    /// </summary>
+    public string OrderNumber { get; set; }
+    /// <summary>
+    /// 日期范围：开始
+    /// </summary>
+    public DateTime? StartDate { get; set; }
+    /// <summary>
+    /// 日期范围：结束
+    /// </summary>
+    public DateTime? EndDate { get; set; }
+
+    /// <summary>
+    /// 分页配置
+    /// </summary>
+    public PagingInfoDto PagingInfo { get; set; }
+    /// <summary>
+    /// 排序字段
+    /// </summary>
+    public OrderFieldDto OrderField { get; set; }
+}
