@@ -8,7 +8,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Configuration;
 using DotNetCore.CAP;
 using Microsoft.Extensions.Logging;
-using JALNOREL.Utility.Extensions;
 using Spring.Http.Client;
 
 namespace JALNOREL.Warehouse.Client.Clients

@@ -7,7 +7,6 @@ using JALNOREL.Warehouse.Contract.QueryDto;
 using JALNOREL.Warehouse.Dtos;
 using Newtonsoft.Json;
 using Spring.Http;
-using Spring.Http.Converters.NJson;
 using System;
 using System.Collections.Generic;
 

@@ -5,7 +5,6 @@ using JALNOREL.Warehouse.Contract.QueryDto;
 using JALNOREL.Warehouse.Dtos;
 using Newtonsoft.Json;
 using Spring.Http;
-using Spring.Http.Converters.NJson;
 
 
 namespace JALNOREL.Warehouse.Client.Clients

@@ -4,7 +4,6 @@ using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
 using Spring.Http;
 using DotNetCore.CAP;
-using Spring.Http.Converters.NJson;
 using Newtonsoft.Json;
 using System;
 using System.Net.Http;

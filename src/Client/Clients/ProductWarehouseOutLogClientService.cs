@@ -3,7 +3,6 @@ using JALNOREL.Warehouse.Contract;
 using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
 using Spring.Http;
-using Spring.Http.Converters.NJson;
 using Newtonsoft.Json;
 using System.Net.Http;
 

@@ -1,5 +1,4 @@
 using JALNOREL.Warehouse.Contract.Dtos;
-using JALNOREL.Utility.Domain.WarehouseService.Dtos.Post;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using JALNOREL.Warehouse.Contract.Dtos;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Domain.WarehouseService.Dtos;
 
 namespace JALNOREL.Warehouse.Contract.PostDto
 {
