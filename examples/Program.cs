@@ -1,5 +1,8 @@
 // The library as its callers use it: clients registered from configuration and resolved from the
-// container. Start the warehouse stand-in first (see README).
+// container. Start the warehouse stand-in first (see README). The CAP bus is the in-memory
+// stand-in from stubs/CapBus.
+using CapBus;
+using DotNetCore.CAP;
 using JALNOREL.Utility.Domain;
 using JALNOREL.Warehouse.Client;
 using JALNOREL.Warehouse.Client.Clients;
@@ -7,9 +10,13 @@ using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json;
 
 var configuration = new ConfigurationBuilder().SetBasePath(AppContext.BaseDirectory).AddJsonFile("appsettings.json").Build();
-using var services = new ServiceCollection().AddFinanceClient(configuration).BuildServiceProvider();
+using var services = new ServiceCollection()
+    .AddFinanceClient(configuration)
+    .AddSingleton<ICapPublisher, InMemoryCapPublisher>()
+    .BuildServiceProvider();
 var warehouses = services.GetRequiredService<WarehouseInfoClientService>();
 
 foreach (var (name, location) in new[] { ("North warehouse", "Harbin"), ("South warehouse", "Guangzhou") })
@@ -28,3 +35,8 @@ foreach (var warehouse in page.Items)
 
 var missing = warehouses.GetObjectById(999);
 Console.WriteLine($"Warehouse 999: {missing.Success}, {missing.Message}");
+
+var bus = (InMemoryCapPublisher)services.GetRequiredService<ICapPublisher>();
+LogisticsInfoClientService.AddMoney(bus, new LogisticsInfoAddMoneyPostDto { LogisticsId = 1, Money = 100m, OPAccountId = 7, OPAccount = "admin" });
+foreach (var (topic, content) in bus.Messages)
+    Console.WriteLine($"Published to {topic}: {JsonConvert.SerializeObject(content)}");
