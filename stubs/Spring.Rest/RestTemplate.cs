@@ -55,10 +55,7 @@ namespace Spring.Rest.Client
             foreach (var interceptor in RequestInterceptors)
                 interceptor.BeforeExecute(context);
             foreach (var header in context.Headers)
-            {
-                if (!request.Headers.TryAddWithoutValidation(header.Key, header.Value))
-                    request.Content?.Headers.TryAddWithoutValidation(header.Key, header.Value);
-            }
+                request.Headers.TryAddWithoutValidation(header.Key, header.Value);
 
             using var response = RequestFactory.Send(request);
             response.EnsureSuccessStatusCode();
