@@ -1131,7 +1131,7 @@ namespace JALNOREL.Warehouse.Contract
         /// 预分拣_获取运单
         /// </summary>
         [Description("预分拣_获取运单")]
-        预分拣_获取运单 = 100130,
+        预分拣_获取运单 = 10013,
 
         /// <summary>
         /// 已下发库房

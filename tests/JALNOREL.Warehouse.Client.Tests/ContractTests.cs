@@ -12,6 +12,8 @@ namespace JALNOREL.Warehouse.Client.Tests
         {
             Assert.Equal("等待箱明细", new PoOrderResultDto { purchaseOrderStatus = PoOrderResultDto.PoOrderStatusDto.等待箱明细 }.purchaseOrderStatusText);
             Assert.Equal("999", new PoOrderResultDto { purchaseOrderStatus = (PoOrderResultDto.PoOrderStatusDto)999 }.purchaseOrderStatusText);
+            Assert.Equal("预分拣_获取运单", Newtonsoft.Json.JsonConvert.DeserializeObject<SoQueryResponseDto>("{\"status\":10013}")!.statusText);
+            Assert.Equal(SaleOutOrderStatusDto.预分拣_获取运单, Newtonsoft.Json.JsonConvert.DeserializeObject<JDSoOrderInfoDto>("{\"Status\":10013}")!.Status);
         }
 
         [Fact]

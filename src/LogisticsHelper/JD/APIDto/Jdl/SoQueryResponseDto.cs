@@ -28,7 +28,7 @@ namespace JALNOREL.Warehouse.LogisticsHelper.JD.APIDto.Jdl
             [System.ComponentModel.Description("订单初始化")]
             订单初始化 = 10010,
             [System.ComponentModel.Description("预分拣_获取运单")]
-            预分拣_获取运单 = 100130,
+            预分拣_获取运单 = 10013,
             [System.ComponentModel.Description("已下发库房")]
             已下发库房=10014,
             [System.ComponentModel.Description("任务已分配")]
