@@ -3,6 +3,7 @@ using JALNOREL.Warehouse.Contract;
 using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
 using JALNOREL.Warehouse.Contract.Dtos;
+using JALNOREL.Warehouse.Utility;
 using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
@@ -52,7 +53,7 @@ namespace JALNOREL.Warehouse.Client.Clients
             if (capPublisher == null) throw new Exception("请先注入ICapPublisher");
             if (pars == null) throw new Exception("参数pars不能为空");
             // The topic name must match the subscriber exactly, or the message is never consumed.
-            capPublisher.Publish("JALNOREL.Warehouse.LogisticsInfoAddMoney", pars);
+            capPublisher.Publish(MCConst.CapQueueName_LogisticsInfoAddMoney, pars);
         }
     }
 }

@@ -5,6 +5,7 @@ using JALNOREL.Warehouse.Contract.Dtos;
 using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
 using JALNOREL.Warehouse.Dtos;
+using JALNOREL.Warehouse.Utility;
 using Newtonsoft.Json;
 using Spring.Http;
 using System;
@@ -249,7 +250,7 @@ namespace JALNOREL.Warehouse.Client.Clients
 
             // Consumers subscribe by this exact topic string, so changing it detaches them from
             // these messages.
-            capPublisher.Publish("JALNOREL.Warehouse.LogisticsJDOrderAdd", pars);
+            capPublisher.Publish(MCConst.CapQueueName_LogisticsJDOrderAdd, pars);
         }
 
         /// <summary>
@@ -270,7 +271,7 @@ namespace JALNOREL.Warehouse.Client.Clients
 
             // The topic name must match the subscriber's name exactly, or the cancellation event
             // is not delivered.
-            capPublisher.Publish("JALNOREL.Warehouse.LogisticsJDOrderStatusCancelled", pars);
+            capPublisher.Publish(MCConst.CapQueueName_LogisticsJDOrderStatusCancelled, pars);
         }
     }
 }

@@ -5,6 +5,7 @@ using JALNOREL.Utility.Domain;
 using JALNOREL.Warehouse.Contract;
 using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
+using JALNOREL.Warehouse.Utility;
 
 namespace JALNOREL.Warehouse.Client.Clients
 {
@@ -164,7 +165,7 @@ namespace JALNOREL.Warehouse.Client.Clients
 
 			// The topic string must match the subscriber name on the warehouse side exactly; a
 			// mismatch publishes a message that nothing consumes.
-			capPublisher.Publish("JALNOREL.Warehouse.TransferUseInventory",pars);
+			capPublisher.Publish(MCConst.CapQueueName_TransferUseInventory,pars);
 		}
 		
 		/// <summary>
@@ -184,7 +185,7 @@ namespace JALNOREL.Warehouse.Client.Clients
 
 			// Separate topic from the cross-warehouse transfer, so the overload chosen by
 			// parameter type decides which handler runs.
-			capPublisher.Publish("JALNOREL.Warehouse.TransferUseInventoryWithinOneWarehouse",pars);
+			capPublisher.Publish(MCConst.CapQueueName_TransferUseInventoryWithinOneWarehouse,pars);
 		}
 		/// <summary>
 		/// 使用库存转实际库存（调拨作业）
@@ -204,7 +205,7 @@ namespace JALNOREL.Warehouse.Client.Clients
 
 			// Queued counterpart of the HTTP UseInventoryToRealInventory; the result is handled by
 			// the consumer, and no EntityDto comes back to the caller.
-			capPublisher.Publish("JALNOREL.Warehouse.UseInventoryToRealInventory",pars);
+			capPublisher.Publish(MCConst.CapQueueName_UseInventoryToRealInventory,pars);
 		}
 		/// <summary>
 		/// 实际库存转使用库存（调拨反作业）
@@ -224,7 +225,7 @@ namespace JALNOREL.Warehouse.Client.Clients
 
 			// Reverse of the UseInventoryToRealInventory topic; both take the same DTO type, so
 			// only the topic tells the handlers apart.
-			capPublisher.Publish("JALNOREL.Warehouse.RealInventoryToUseInventory",pars);
+			capPublisher.Publish(MCConst.CapQueueName_RealInventoryToUseInventory,pars);
 		}
 
 		#endregion

@@ -3,6 +3,7 @@ using JALNOREL.Utility.Domain;
 using JALNOREL.Warehouse.Contract;
 using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
+using JALNOREL.Warehouse.Utility;
 using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -141,7 +142,7 @@ namespace JALNOREL.Warehouse.Client.Clients
 
 			// Published only after validation passes; the topic must match the consumer
 			// subscription exactly.
-			capPublisher.Publish("JALNOREL.Warehouse.WriteBackOrderReturnNumber",pars);
+			capPublisher.Publish(MCConst.CapQueueName_WriteBackOrderReturnNumber,pars);
 		}
 
 		#endregion

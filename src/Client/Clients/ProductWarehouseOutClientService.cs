@@ -2,6 +2,7 @@ using JALNOREL.Utility.Domain;
 using JALNOREL.Warehouse.Contract;
 using JALNOREL.Warehouse.Contract.PostDto;
 using JALNOREL.Warehouse.Contract.QueryDto;
+using JALNOREL.Warehouse.Utility;
 using Spring.Http;
 using DotNetCore.CAP;
 using Newtonsoft.Json;
@@ -140,7 +141,7 @@ namespace JALNOREL.Warehouse.Client.Clients
             // The topic name is the contract with the subscriber; renaming it on one side only
             // leaves messages unconsumed. Publishing only queues the message, so no result from
             // the stock-out comes back here.
-            capPublisher.Publish("JALNOREL.Warehouse.ProductWarehouseOutByOrder", pars);
+            capPublisher.Publish(MCConst.CapQueueName_ProductWarehouseOutByOrder, pars);
         }
     }
 }
