@@ -49,7 +49,7 @@ namespace JALNOREL.Warehouse.Client
                 {
                     // Scoped lifetime means each scope gets a fresh client and a fresh
                     // RestTemplate.
-                    services.AddScoped(client, provier =>
+                    services.AddScoped(client, provider =>
                     {
                         // Each client needs a public parameterless constructor, or this throws
                         // when the client is first resolved.

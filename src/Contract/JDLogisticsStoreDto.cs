@@ -50,13 +50,13 @@ namespace JALNOREL.Warehouse.Contract
                 {
                     // Matches by numeric value. FirstOrDefault yields the default enum value when
                     // no member has that number.
-                    var temp = Enum.GetValues<SalesPlatformSourceDto>().FirstOrDefault(f => (int)f == iSalesPlatformSource);
+                    var source = Enum.GetValues<SalesPlatformSourceDto>().FirstOrDefault(f => (int)f == iSalesPlatformSource);
                     // The default enum value also signals "not found", so a code equal to that
                     // value's number falls through and is returned as the raw string rather than
                     // the enum name.
-                    if (temp != default(SalesPlatformSourceDto))
+                    if (source != default(SalesPlatformSourceDto))
                     {
-                        return temp.ToString();
+                        return source.ToString();
 
                     }
                 }
